@@ -1,0 +1,42 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Shop item that can be bought once. classPlayerStatObj must be assigned in the inspector, or a
+/// click throws.
+/// </summary>
+public class buyitemcombine7: MonoBehaviour {
+//Reference script
+    public PlayerStat classPlayerStatObj;
+
+//Price for buy
+    public  int price = 1000;
+
+    void OnMouseDown(){
+        // Buys only while itemcombine7 is 0. A price equal to Goldz is allowed and leaves 0 gold.
+        if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine7 == 0){
+            buy();
+        }
+        // This check runs after the purchase, against the reduced gold. So a purchase that leaves
+        // less than price also logs cantbuy.
+        if (price > classPlayerStatObj.Goldz)
+        {
+            cantbuy();
+        }else{
+            Debug.Log("มีไอเท็มพิเศษยุแล้ว" + classPlayerStatObj.itemcombine7);
+        }
+    }
+
+    void buy()
+    {
+        classPlayerStatObj.Goldz = classPlayerStatObj.Goldz - price;
+        classPlayerStatObj.itemcombine7 = classPlayerStatObj.itemcombine7 + 1;
+        Debug.Log("ซื้อได้ เหลือเงิน" + classPlayerStatObj.Goldz + "มีไอเท็มพิเศษยุ" + classPlayerStatObj.itemcombine7);
+    }
+    void cantbuy()
+    {
+        Debug.Log("ซื้อไม่ได้ เหลือเงิน" + classPlayerStatObj.Goldz );
+    }
+	
+	
+}

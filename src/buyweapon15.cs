@@ -1,0 +1,124 @@
+using UnityEngine;
+
+using UnityEngine.UI;
+
+/// <summary>
+/// Shop entry for one spear slot. Clicking it shows the item text, reloads saved stats, then buys
+/// spear1 only when gold covers the price and spear1 is still zero.
+/// </summary>
+public class buyweapon15 : MonoBehaviour {
+	 public PlayerStat classPlayerStatObj;
+	 public Text nameitem;//ชื่อไอเท็ม
+	 public string namedetail ;//ชื่อไอเท็ม
+	 public Text detailitem;//ชื่อรายละเอียด
+	 public string detailitemtext;//ชื่อรายละเอียด
+	 public Text detail;//ราคา
+	 public int price=1000;//ราคา
+
+	 /// <summary>
+	 /// Runs only on a collider under the mouse. The three Text references and classPlayerStatObj
+	 /// must be assigned in the Inspector, or the first use throws.
+	 /// </summary>
+	 void OnMouseDown(){
+				nameitem.text="Name :"+namedetail;//ชื่อไอเท็ม
+				detailitem.text="Detail :"+detailitemtext;//ชื่อรายละเอียด
+				// price is concatenated as an int, e.g. price 1000 shows "Price :1000 Goldz ".
+				detail.text="Price :"+price+" Goldz ";//ราคา
+
+			// Each read uses the current field as its default, so a missing key leaves that field
+			// unchanged instead of zeroing it.
+			classPlayerStatObj.Potion = PlayerPrefs.GetInt("potion", classPlayerStatObj.Potion);
+			classPlayerStatObj.ManaPotion = PlayerPrefs.GetInt("ManaPotion", classPlayerStatObj.ManaPotion);
+			classPlayerStatObj.stunskill = PlayerPrefs.GetInt("stunskill", classPlayerStatObj.stunskill);
+			classPlayerStatObj.defstunskill = PlayerPrefs.GetInt("defstunskill", classPlayerStatObj.defstunskill);
+			// Gold is read from the "goldz" key on every click, so a purchase that was never
+			// written back under that key is undone on the next click. If the key is absent, the
+			// current in-memory value is kept as the default.
+			classPlayerStatObj.Goldz = PlayerPrefs.GetInt("goldz", classPlayerStatObj.Goldz);
+
+
+			classPlayerStatObj.armor1 = PlayerPrefs.GetInt("armor1", classPlayerStatObj.armor1);
+			classPlayerStatObj.armor2 = PlayerPrefs.GetInt("armor2", classPlayerStatObj.armor2);
+			classPlayerStatObj.armor3 = PlayerPrefs.GetInt("armor3", classPlayerStatObj.armor3);
+			classPlayerStatObj.armor4 = PlayerPrefs.GetInt("armor4", classPlayerStatObj.armor4);
+			classPlayerStatObj.armor5 = PlayerPrefs.GetInt("armor5", classPlayerStatObj.armor5);
+			classPlayerStatObj.armor6 = PlayerPrefs.GetInt("armor6", classPlayerStatObj.armor6);
+			classPlayerStatObj.armor7 = PlayerPrefs.GetInt("armor7", classPlayerStatObj.armor7);
+			classPlayerStatObj.shield1 = PlayerPrefs.GetInt("shield1", classPlayerStatObj.shield1);
+			classPlayerStatObj.shield2 = PlayerPrefs.GetInt("shield2", classPlayerStatObj.shield2);
+			classPlayerStatObj.shield3 = PlayerPrefs.GetInt("shield3", classPlayerStatObj.shield3);
+			classPlayerStatObj.shield4 = PlayerPrefs.GetInt("shield4", classPlayerStatObj.shield4);
+			classPlayerStatObj.shield5 = PlayerPrefs.GetInt("shield5", classPlayerStatObj.shield5);
+			classPlayerStatObj.shield6 = PlayerPrefs.GetInt("shield6", classPlayerStatObj.shield6);
+			classPlayerStatObj.shield7 = PlayerPrefs.GetInt("shield7", classPlayerStatObj.shield7);
+			classPlayerStatObj.head1 = PlayerPrefs.GetInt("head1", classPlayerStatObj.head1);
+			classPlayerStatObj.head2 = PlayerPrefs.GetInt("head2", classPlayerStatObj.head2);
+			classPlayerStatObj.head3 = PlayerPrefs.GetInt("head3", classPlayerStatObj.head3);
+			classPlayerStatObj.head4 = PlayerPrefs.GetInt("head4", classPlayerStatObj.head4);
+			classPlayerStatObj.head5 = PlayerPrefs.GetInt("head5", classPlayerStatObj.head5);
+			classPlayerStatObj.head6 = PlayerPrefs.GetInt("head6", classPlayerStatObj.head6);
+			classPlayerStatObj.head7 = PlayerPrefs.GetInt("head7", classPlayerStatObj.head7);
+			classPlayerStatObj.sword1 = PlayerPrefs.GetInt("sword1", classPlayerStatObj.sword1);
+			classPlayerStatObj.sword2 = PlayerPrefs.GetInt("sword2", classPlayerStatObj.sword2);
+			classPlayerStatObj.sword3 = PlayerPrefs.GetInt("sword3", classPlayerStatObj.sword3);
+			classPlayerStatObj.sword4 = PlayerPrefs.GetInt("sword4", classPlayerStatObj.sword4);
+			classPlayerStatObj.sword5 = PlayerPrefs.GetInt("sword5", classPlayerStatObj.sword5);
+			classPlayerStatObj.sword6 = PlayerPrefs.GetInt("sword6", classPlayerStatObj.sword6);
+			classPlayerStatObj.sword7 = PlayerPrefs.GetInt("sword7", classPlayerStatObj.sword7);
+			classPlayerStatObj.axe1 = PlayerPrefs.GetInt("axe1", classPlayerStatObj.axe1);
+			classPlayerStatObj.axe2 = PlayerPrefs.GetInt("axe2", classPlayerStatObj.axe2);
+			classPlayerStatObj.axe3 = PlayerPrefs.GetInt("axe3", classPlayerStatObj.axe3);
+			classPlayerStatObj.axe4 = PlayerPrefs.GetInt("axe4", classPlayerStatObj.axe4);
+			classPlayerStatObj.axe5 = PlayerPrefs.GetInt("axe5", classPlayerStatObj.axe5);
+			classPlayerStatObj.axe6 = PlayerPrefs.GetInt("axe6", classPlayerStatObj.axe6);
+			classPlayerStatObj.axe7 = PlayerPrefs.GetInt("axe7", classPlayerStatObj.axe7);
+			// spear1 is the ownership flag this shop tests. It must be reloaded before the check
+			// below, or a stale in-memory value decides the purchase.
+			classPlayerStatObj.spear1 = PlayerPrefs.GetInt("spear1", classPlayerStatObj.spear1);
+			classPlayerStatObj.spear2 = PlayerPrefs.GetInt("spear2", classPlayerStatObj.spear2);
+			classPlayerStatObj.spear3 = PlayerPrefs.GetInt("spear3", classPlayerStatObj.spear3);
+			classPlayerStatObj.spear4 = PlayerPrefs.GetInt("spear4", classPlayerStatObj.spear4);
+			classPlayerStatObj.spear5 = PlayerPrefs.GetInt("spear5", classPlayerStatObj.spear5);
+			classPlayerStatObj.spear6 = PlayerPrefs.GetInt("spear6", classPlayerStatObj.spear6);
+			classPlayerStatObj.spear7 = PlayerPrefs.GetInt("spear7", classPlayerStatObj.spear7);
+			classPlayerStatObj.necklace1 = PlayerPrefs.GetInt("necklace1", classPlayerStatObj.necklace1);
+			classPlayerStatObj.necklace2 = PlayerPrefs.GetInt("necklace2", classPlayerStatObj.necklace2);
+			classPlayerStatObj.necklace3 = PlayerPrefs.GetInt("necklace3", classPlayerStatObj.necklace3);
+			classPlayerStatObj.necklace4 = PlayerPrefs.GetInt("necklace4", classPlayerStatObj.necklace4);
+			classPlayerStatObj.necklace5 = PlayerPrefs.GetInt("necklace5", classPlayerStatObj.necklace5);
+			classPlayerStatObj.necklace6 = PlayerPrefs.GetInt("necklace6", classPlayerStatObj.necklace6);
+			classPlayerStatObj.necklace7 = PlayerPrefs.GetInt("necklace7", classPlayerStatObj.necklace7);
+			classPlayerStatObj.itemcombine1 = PlayerPrefs.GetInt("itemcombine1", classPlayerStatObj.itemcombine1);
+			classPlayerStatObj.itemcombine2 = PlayerPrefs.GetInt("itemcombine2", classPlayerStatObj.itemcombine2);
+			classPlayerStatObj.itemcombine3 = PlayerPrefs.GetInt("itemcombine3", classPlayerStatObj.itemcombine3);
+			classPlayerStatObj.itemcombine4 = PlayerPrefs.GetInt("itemcombine4", classPlayerStatObj.itemcombine4);
+			classPlayerStatObj.itemcombine5 = PlayerPrefs.GetInt("itemcombine5", classPlayerStatObj.itemcombine5);
+			classPlayerStatObj.itemcombine6 = PlayerPrefs.GetInt("itemcombine6", classPlayerStatObj.itemcombine6);
+			classPlayerStatObj.itemcombine7 = PlayerPrefs.GetInt("itemcombine7", classPlayerStatObj.itemcombine7);
+			classPlayerStatObj.itemcombine8 = PlayerPrefs.GetInt("itemcombine8", classPlayerStatObj.itemcombine8);
+			classPlayerStatObj.itemcombine9 = PlayerPrefs.GetInt("itemcombine9", classPlayerStatObj.itemcombine9);
+			classPlayerStatObj.itemcombine10 = PlayerPrefs.GetInt("itemcombine10", classPlayerStatObj.itemcombine10);
+
+		// Order matters: gold is checked first, so a player who already owns spear1 but lacks gold
+		// gets the can't-afford log, not the already-owned one. Price equal to gold is enough,
+		// e.g. 1000 gold and price 1000 leaves 0.
+		if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.spear1==0){buy();}
+    	else if(price > classPlayerStatObj.Goldz){cantbuy();}
+		else{ Debug.Log("มีดาบยุแล้ว"+classPlayerStatObj.spear1); }
+	}
+	/// <summary>
+	/// Only reached after the caller has confirmed price &lt;= Goldz and spear1 == 0, so Goldz
+	/// never goes negative here and spear1 becomes 1. Changes are made to the in-memory stats only.
+	/// </summary>
+	void buy(){
+				classPlayerStatObj.Goldz=classPlayerStatObj.Goldz-price;
+				classPlayerStatObj.spear1=classPlayerStatObj.spear1+1;
+    	Debug.Log("ซื้อได้ เหลือเงิน"+classPlayerStatObj.Goldz +"มีดาบยุ" +classPlayerStatObj.spear1);
+	}
+	/// <summary>
+	/// Reached only when price exceeds Goldz. Logs the remaining gold and changes nothing.
+	/// </summary>
+	void cantbuy(){
+    	Debug.Log("ซื้อไม่ได้ เหลือเงิน"+classPlayerStatObj.Goldz);
+	}
+}

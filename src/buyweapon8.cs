@@ -1,0 +1,140 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Shop item for axe1 that costs only gold; clicking it shows the item text, reloads saved stats
+/// and tries the purchase.
+/// </summary>
+public class buyweapon8 : MonoBehaviour
+{
+    /// <summary>
+    /// Must be assigned in the Inspector; every step below reads or writes through it.
+    /// </summary>
+    public PlayerStat classPlayerStatObj;
+    public Text nameitem;
+    public string namedetail;
+    public Text detailitem;
+    public string detailitemtext;
+    public Text detail;
+    /// <summary>
+    /// The Inspector value replaces this default, and buy() subtracts it unchanged.
+    /// </summary>
+    public int price=1000;
+    /// <summary>
+    /// Fires only if this object has a collider that Unity's mouse events can hit.
+    /// </summary>
+    void OnMouseDown()
+    {
+
+        // The labels are set first so they show even when the purchase fails.
+        nameitem.text = "Name :"+namedetail;
+        detailitem.text = "Detail :" + detailitemtext;
+        detail.text = "Price :" + price.ToString()+" Goldz ";
+        // When a key has never been saved, GetInt returns the second argument, so the current
+        // in-memory value stays.
+        classPlayerStatObj.Potion = PlayerPrefs.GetInt("potion", classPlayerStatObj.Potion);
+        classPlayerStatObj.ManaPotion = PlayerPrefs.GetInt("ManaPotion", classPlayerStatObj.ManaPotion);
+        classPlayerStatObj.stunskill = PlayerPrefs.GetInt("stunskill", classPlayerStatObj.stunskill);
+        classPlayerStatObj.defstunskill = PlayerPrefs.GetInt("defstunskill", classPlayerStatObj.defstunskill);
+        // Gold comes from the "goldz" key each click, which replaces any in-memory change that was
+        // not saved.
+        classPlayerStatObj.Goldz = PlayerPrefs.GetInt("goldz", classPlayerStatObj.Goldz);
+        classPlayerStatObj.armor1 = PlayerPrefs.GetInt("armor1", classPlayerStatObj.armor1);
+        classPlayerStatObj.armor2 = PlayerPrefs.GetInt("armor2", classPlayerStatObj.armor2);
+        classPlayerStatObj.armor3 = PlayerPrefs.GetInt("armor3", classPlayerStatObj.armor3);
+        classPlayerStatObj.armor4 = PlayerPrefs.GetInt("armor4", classPlayerStatObj.armor4);
+        classPlayerStatObj.armor5 = PlayerPrefs.GetInt("armor5", classPlayerStatObj.armor5);
+        classPlayerStatObj.armor6 = PlayerPrefs.GetInt("armor6", classPlayerStatObj.armor6);
+        classPlayerStatObj.armor7 = PlayerPrefs.GetInt("armor7", classPlayerStatObj.armor7);
+        classPlayerStatObj.shield1 = PlayerPrefs.GetInt("shield1", classPlayerStatObj.shield1);
+        classPlayerStatObj.shield2 = PlayerPrefs.GetInt("shield2", classPlayerStatObj.shield2);
+        classPlayerStatObj.shield3 = PlayerPrefs.GetInt("shield3", classPlayerStatObj.shield3);
+        classPlayerStatObj.shield4 = PlayerPrefs.GetInt("shield4", classPlayerStatObj.shield4);
+        classPlayerStatObj.shield5 = PlayerPrefs.GetInt("shield5", classPlayerStatObj.shield5);
+        classPlayerStatObj.shield6 = PlayerPrefs.GetInt("shield6", classPlayerStatObj.shield6);
+        classPlayerStatObj.shield7 = PlayerPrefs.GetInt("shield7", classPlayerStatObj.shield7);
+        classPlayerStatObj.head1 = PlayerPrefs.GetInt("head1", classPlayerStatObj.head1);
+        classPlayerStatObj.head2 = PlayerPrefs.GetInt("head2", classPlayerStatObj.head2);
+        classPlayerStatObj.head3 = PlayerPrefs.GetInt("head3", classPlayerStatObj.head3);
+        classPlayerStatObj.head4 = PlayerPrefs.GetInt("head4", classPlayerStatObj.head4);
+        classPlayerStatObj.head5 = PlayerPrefs.GetInt("head5", classPlayerStatObj.head5);
+        classPlayerStatObj.head6 = PlayerPrefs.GetInt("head6", classPlayerStatObj.head6);
+        classPlayerStatObj.head7 = PlayerPrefs.GetInt("head7", classPlayerStatObj.head7);
+        classPlayerStatObj.sword1 = PlayerPrefs.GetInt("sword1", classPlayerStatObj.sword1);
+        classPlayerStatObj.sword2 = PlayerPrefs.GetInt("sword2", classPlayerStatObj.sword2);
+        classPlayerStatObj.sword3 = PlayerPrefs.GetInt("sword3", classPlayerStatObj.sword3);
+        classPlayerStatObj.sword4 = PlayerPrefs.GetInt("sword4", classPlayerStatObj.sword4);
+        classPlayerStatObj.sword5 = PlayerPrefs.GetInt("sword5", classPlayerStatObj.sword5);
+        classPlayerStatObj.sword6 = PlayerPrefs.GetInt("sword6", classPlayerStatObj.sword6);
+        classPlayerStatObj.sword7 = PlayerPrefs.GetInt("sword7", classPlayerStatObj.sword7);
+        classPlayerStatObj.axe1 = PlayerPrefs.GetInt("axe1", classPlayerStatObj.axe1);
+        classPlayerStatObj.axe2 = PlayerPrefs.GetInt("axe2", classPlayerStatObj.axe2);
+        classPlayerStatObj.axe3 = PlayerPrefs.GetInt("axe3", classPlayerStatObj.axe3);
+        classPlayerStatObj.axe4 = PlayerPrefs.GetInt("axe4", classPlayerStatObj.axe4);
+        classPlayerStatObj.axe5 = PlayerPrefs.GetInt("axe5", classPlayerStatObj.axe5);
+        classPlayerStatObj.axe6 = PlayerPrefs.GetInt("axe6", classPlayerStatObj.axe6);
+        classPlayerStatObj.axe7 = PlayerPrefs.GetInt("axe7", classPlayerStatObj.axe7);
+        classPlayerStatObj.spear1 = PlayerPrefs.GetInt("spear1", classPlayerStatObj.spear1);
+        classPlayerStatObj.spear2 = PlayerPrefs.GetInt("spear2", classPlayerStatObj.spear2);
+        classPlayerStatObj.spear3 = PlayerPrefs.GetInt("spear3", classPlayerStatObj.spear3);
+        classPlayerStatObj.spear4 = PlayerPrefs.GetInt("spear4", classPlayerStatObj.spear4);
+        classPlayerStatObj.spear5 = PlayerPrefs.GetInt("spear5", classPlayerStatObj.spear5);
+        classPlayerStatObj.spear6 = PlayerPrefs.GetInt("spear6", classPlayerStatObj.spear6);
+        classPlayerStatObj.spear7 = PlayerPrefs.GetInt("spear7", classPlayerStatObj.spear7);
+        classPlayerStatObj.necklace1 = PlayerPrefs.GetInt("necklace1", classPlayerStatObj.necklace1);
+        classPlayerStatObj.necklace2 = PlayerPrefs.GetInt("necklace2", classPlayerStatObj.necklace2);
+        classPlayerStatObj.necklace3 = PlayerPrefs.GetInt("necklace3", classPlayerStatObj.necklace3);
+        classPlayerStatObj.necklace4 = PlayerPrefs.GetInt("necklace4", classPlayerStatObj.necklace4);
+        classPlayerStatObj.necklace5 = PlayerPrefs.GetInt("necklace5", classPlayerStatObj.necklace5);
+        classPlayerStatObj.necklace6 = PlayerPrefs.GetInt("necklace6", classPlayerStatObj.necklace6);
+        classPlayerStatObj.necklace7 = PlayerPrefs.GetInt("necklace7", classPlayerStatObj.necklace7);
+        classPlayerStatObj.itemcombine1 = PlayerPrefs.GetInt("itemcombine1", classPlayerStatObj.itemcombine1);
+        classPlayerStatObj.itemcombine2 = PlayerPrefs.GetInt("itemcombine2", classPlayerStatObj.itemcombine2);
+        classPlayerStatObj.itemcombine3 = PlayerPrefs.GetInt("itemcombine3", classPlayerStatObj.itemcombine3);
+        classPlayerStatObj.itemcombine4 = PlayerPrefs.GetInt("itemcombine4", classPlayerStatObj.itemcombine4);
+        classPlayerStatObj.itemcombine5 = PlayerPrefs.GetInt("itemcombine5", classPlayerStatObj.itemcombine5);
+        classPlayerStatObj.itemcombine6 = PlayerPrefs.GetInt("itemcombine6", classPlayerStatObj.itemcombine6);
+        classPlayerStatObj.itemcombine7 = PlayerPrefs.GetInt("itemcombine7", classPlayerStatObj.itemcombine7);
+        classPlayerStatObj.itemcombine8 = PlayerPrefs.GetInt("itemcombine8", classPlayerStatObj.itemcombine8);
+        classPlayerStatObj.itemcombine9 = PlayerPrefs.GetInt("itemcombine9", classPlayerStatObj.itemcombine9);
+        classPlayerStatObj.itemcombine10 = PlayerPrefs.GetInt("itemcombine10", classPlayerStatObj.itemcombine10);
+        // Buying needs gold of at least the price and axe1 at 0; owning one axe1 already blocks a
+        // second purchase.
+        if (price <= classPlayerStatObj.Goldz &&classPlayerStatObj.axe1==0)
+        {
+            buy();
+        }
+        // Checked after buy(), so the gold is already reduced; 1000 gold with price 1000 becomes
+        // 0, which is not below the price.
+        if (price>classPlayerStatObj.Goldz)
+        {
+            cantbuy();
+        }
+        else
+        {
+            // Any click with enough gold lands here, both when axe1 is already owned and right
+            // after a purchase.
+            Debug.Log("มีดาบยุแล้ว"+ classPlayerStatObj.axe1);
+        }
+
+    }
+    /// <summary>
+    /// Takes the price and adds one axe1 in memory; nothing here is saved to PlayerPrefs.
+    /// </summary>
+    void buy()
+    {
+        // The caller has already checked that gold is at least the price, so the balance cannot go
+        // below zero here.
+        classPlayerStatObj.Goldz = classPlayerStatObj.Goldz - price;
+        classPlayerStatObj.axe1 = classPlayerStatObj.axe1 + 1;
+        Debug.Log("ซื้อได้ เหลือเงิน" + classPlayerStatObj.Goldz + "มีดาบยุ" + classPlayerStatObj.axe1);
+    }
+    /// <summary>
+    /// Reached only when the gold reloaded from PlayerPrefs is below the price.
+    /// </summary>
+    void cantbuy()
+    {
+        Debug.Log("ซื้อไม่ได้ เหลือเงิน"+classPlayerStatObj.Goldz);
+    }
+}

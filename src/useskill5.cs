@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class useskill5 : MonoBehaviour
+{
+
+    public PlayerStat classPlayerStatObj;
+
+    public Text nameskill;
+    public string nameskilltext;
+    public Text detailskill;
+    public string detailskilltext;
+    public Text howtounlock;
+    public string howtounlocktext;
+
+
+    /// <summary>
+    /// Always shows the skill text. Skill five needs 5 or more monster4 kills, so 4 stays locked.
+    /// </summary>
+    void OnMouseDown()
+    {
+
+        if (classPlayerStatObj.monster4 >= 5)
+        {
+            nameskill.text = "Skill :" + nameskilltext;
+            detailskill.text = "Detail :" + detailskilltext;
+            howtounlock.text = "Used";
+
+            // Clear every other flag so only skill five stays active.
+            classPlayerStatObj.myskill1 = 0;
+            classPlayerStatObj.myskill2 = 0;
+            classPlayerStatObj.myskill3 = 0;
+            classPlayerStatObj.myskill4 = 0;
+            classPlayerStatObj.myskill5 = 1;
+            classPlayerStatObj.myskill6 = 0;
+            classPlayerStatObj.myskill7 = 0;
+        }
+        else
+        {
+            // Locked: show the unlock hint and leave the current skill unchanged.
+            nameskill.text = "Skill :" + nameskilltext;
+            detailskill.text = "Detail :" + detailskilltext;
+            howtounlock.text = howtounlocktext;
+        }
+
+    }
+}
