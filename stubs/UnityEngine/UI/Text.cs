@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine: the UI text label.
+namespace UnityEngine.UI
+{
+    public class Text : Component
+    {
+        public string text = "";
+    }
+}
