@@ -21,8 +21,8 @@ public class cancel : MonoBehaviour
         classPlayerStatObj.Goldz = PlayerPrefs.GetInt("goldz",classPlayerStatObj.Goldz);
         // Timer and cooldown values are floats and must be read with GetFloat. Reading a float key
         // with GetInt returns the fallback instead.
-        classPlayerStatObj.CDefTimer = PlayerPrefs.GetFloat("CDefTimer",classPlayerStatObj.CDefTimer);
-        classPlayerStatObj.coolDown = PlayerPrefs.GetFloat("coolDown",classPlayerStatObj.coolDown);
+        classPlayerStatObj.CDefTimer = PlayerPrefs.GetFloat("def",classPlayerStatObj.CDefTimer);
+        classPlayerStatObj.coolDown = PlayerPrefs.GetFloat("cooldownatk",classPlayerStatObj.coolDown);
         classPlayerStatObj.attackTimer = PlayerPrefs.GetFloat("attackTimer",classPlayerStatObj.attackTimer);
         classPlayerStatObj.DefTimer = PlayerPrefs.GetFloat("DefTimer",classPlayerStatObj.DefTimer);
         // Counts of potions and skill uses are restored before their caps. No check keeps a count

@@ -30,8 +30,8 @@ public class loadsence: MonoBehaviour {
 		classPlayerStatObj.Goldz = PlayerPrefs.GetInt ("goldz", classPlayerStatObj.Goldz);
 		// Timers are stored as floats, so they must be written with SetFloat. A value saved with
 		// SetInt under the same key is ignored and the default stays.
-		classPlayerStatObj.CDefTimer = PlayerPrefs.GetFloat ("CDefTimer", classPlayerStatObj.CDefTimer);
-		classPlayerStatObj.coolDown = PlayerPrefs.GetFloat ("coolDown", classPlayerStatObj.coolDown);
+		classPlayerStatObj.CDefTimer = PlayerPrefs.GetFloat ("def", classPlayerStatObj.CDefTimer);
+		classPlayerStatObj.coolDown = PlayerPrefs.GetFloat ("cooldownatk", classPlayerStatObj.coolDown);
 		classPlayerStatObj.Potion = PlayerPrefs.GetInt ("potion", classPlayerStatObj.Potion);
 		classPlayerStatObj.ManaPotion = PlayerPrefs.GetInt ("ManaPotion", classPlayerStatObj.ManaPotion);
 		classPlayerStatObj.stunskill = PlayerPrefs.GetInt ("stunskill", classPlayerStatObj.stunskill);	

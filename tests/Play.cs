@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -34,4 +35,6 @@ public abstract class Play
 
     /// <summary>The value that `get` prints.</summary>
     protected static string Get(string path) => Run("get " + path).Trim();
+
+    protected static float Number(string path) => float.Parse(Get(path), CultureInfo.InvariantCulture);
 }
