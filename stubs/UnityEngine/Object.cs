@@ -74,17 +74,12 @@ namespace UnityEngine
         }
 
         /// <summary>Runs the routine at once to its first yield; the player loop resumes it.</summary>
-        public Coroutine StartCoroutine(IEnumerator routine)
+        public void StartCoroutine(IEnumerator routine)
         {
             PlayerLoop.Step(new PlayerLoop.Pending { owner = this, routine = routine });
-            return new Coroutine();
         }
 
         public static void print(object message) => Debug.Log(message);
-    }
-
-    public sealed class Coroutine
-    {
     }
 
     public class WaitForSeconds
