@@ -34,12 +34,7 @@ namespace UnityEngine
             return null;
         }
 
-        public T AddComponent<T>() where T : Component, new()
-        {
-            var c = new T { gameObject = this, name = name };
-            components.Add(c);
-            return c;
-        }
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
         public Component AddComponent(System.Type type)
         {

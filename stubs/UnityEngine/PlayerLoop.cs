@@ -113,7 +113,7 @@ namespace UnityEngine
         static void Send(string message)
         {
             foreach (var script in Scripts().ToList())
-                if (script.gameObject.activeSelf && objects.Contains(script.gameObject))
+                if (script.gameObject.activeSelf)
                     Call(script, message);
         }
 
