@@ -142,11 +142,10 @@ namespace UnityEngine
         {
             foreach (var o in destroyed)
             {
-                var gameObject = o as GameObject ?? (o as Component)?.gameObject;
-                if (o is GameObject)
+                if (o is GameObject gameObject)
                     objects.Remove(gameObject);
-                else
-                    gameObject?.components.Remove((Component)o);
+                else if (o is Component component)
+                    component.gameObject.components.Remove(component);
                 invokes.RemoveAll(p => p.owner == o || p.owner.gameObject == o);
                 coroutines.RemoveAll(p => p.owner == o || p.owner.gameObject == o);
             }
