@@ -48,9 +48,9 @@ public class ButtonSkill : MonoBehaviour {
 			GetComponent<AudioSource> ().PlayOneShot (sound4);
 			classPlayerStatObj.mattackTimer= 1f;
 		}
-		// Skill 5 needs strictly more than 50 mana and at least 100 health. The +0.1 s on
-		// attackTimer blocks every later branch in this click.
-		if(classPlayerStatObj.Mana>50&&classPlayerStatObj.Health>=100&&classPlayerStatObj.myskill5==1
+		// Skill 5 needs at least 50 mana and 100 health. The +0.1 s on attackTimer blocks every
+		// later branch in this click.
+		if(classPlayerStatObj.Mana>=50&&classPlayerStatObj.Health>=100&&classPlayerStatObj.myskill5==1
 		&&classPlayerStatObj.attackTimer==0){ //สกิล5 ใช้Hp100 ใช้Mana50
 			classPlayerStatObj.attackTimer= classPlayerStatObj.attackTimer+ 0.1f;
 			classMonsterAtkObj.Health = classMonsterAtkObj.Health - (300); 

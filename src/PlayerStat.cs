@@ -162,9 +162,9 @@ public class PlayerStat : MonoBehaviour {
 		}
 		if (mattackTimer!=0 && myskill6==1) {
 		anim.SetBool("status3",true);
-			if (mattackTimer!=0 && myskill5==1) {
-				anim.SetBool("status2",true);
-			}
+		}
+		if (mattackTimer!=0 && myskill5==1) {
+		anim.SetBool("status2",true);
 		}
 		if (mattackTimer!=0 && myskill1==1) {
 			anim.SetBool("status3",true);

@@ -9,14 +9,13 @@ public class cancel : MonoBehaviour
     public PlayerStat classPlayerStatObj;
 
     void OnMouseDown() {
-        // Health and Mana are refilled from the maxima before those maxima are reloaded. If saved
-        // maxima are lower, current values can end above the restored maximum.
-        classPlayerStatObj.Health = classPlayerStatObj.HealthMax;
-        classPlayerStatObj.Mana = classPlayerStatObj.ManaMax;
         // The maxima come from the "Health" and "mana" keys, not "HealthMax" and "ManaMax". The
         // keys are case-sensitive, so they must match whatever wrote them exactly.
         classPlayerStatObj.HealthMax = PlayerPrefs.GetInt("Health",classPlayerStatObj.HealthMax);
         classPlayerStatObj.ManaMax = PlayerPrefs.GetInt("mana",classPlayerStatObj.ManaMax);
+        // Health and Mana are refilled only after the saved maxima are loaded, as in loadsence.
+        classPlayerStatObj.Health = classPlayerStatObj.HealthMax;
+        classPlayerStatObj.Mana = classPlayerStatObj.ManaMax;
         classPlayerStatObj.Atk = PlayerPrefs.GetInt("atk",classPlayerStatObj.Atk);
         classPlayerStatObj.Goldz = PlayerPrefs.GetInt("goldz",classPlayerStatObj.Goldz);
         // Timer and cooldown values are floats and must be read with GetFloat. Reading a float key

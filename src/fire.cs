@@ -35,13 +35,12 @@ public class fire : MonoBehaviour
         if (stat == 11) {
             gameObject.GetComponent<SpriteRenderer>().sprite = pic6;
         }
-        // At step 13 the sprite goes back to pic1, and pic7 is never shown. At 14 the counter
-        // resets to 1, so pic1 is set again on that frame.
+        // At 14 the counter resets, so the next frame shows pic1 again.
         if (stat == 13) {
-            gameObject.GetComponent<SpriteRenderer>().sprite = pic1;
+            gameObject.GetComponent<SpriteRenderer>().sprite = pic7;
         }
         if (stat == 14) {
-            stat = 1;
+            stat = 0;
         }
     }
 }

@@ -131,27 +131,30 @@ public class BattleTests : Play
     }
 
     [Theory]
-    [InlineData(2, 1, 100, float.NaN, 0, 0)]
-    [InlineData(3, 1, 60, 53, 0, 2.7f)]
-    [InlineData(3, 4, 60, 72, 0, 2.7f)]
-    [InlineData(4, 1, 100, float.NaN, 80, 0)]
-    [InlineData(5, 1, -200, float.NaN, 50, 0.1f)]
-    [InlineData(6, 2, 100, 4.5f, 50, 3.7f)]
-    [InlineData(7, 1, 40, 45, 0, 1)]
-    public void SkillCostsAndEffects(int skill, int type, int monsterHealth, float monsterTimer, int mana, float attackTimer)
+    [InlineData(2, 1, 100, 100, float.NaN, 0, "none")]
+    [InlineData(3, 1, 100, 60, 53, 2.7f, "status,status3")]
+    [InlineData(3, 4, 100, 60, 72, 2.7f, "status,status3")]
+    [InlineData(4, 1, 20, 100, float.NaN, 0, "none")]
+    [InlineData(5, 1, 50, -200, float.NaN, 0.1f, "status2")]
+    [InlineData(6, 2, 50, 100, 4.5f, 3.7f, "status3,stun")]
+    [InlineData(7, 1, 100, 40, 45, 1, "status2")]
+    public void SkillFiresAtExactlyItsManaCostWithItsEffectsAndAnimation(int skill, int type, int cost, int monsterHealth, float monsterTimer, float attackTimer, string anim)
     {
         Run("add PlayerStat", "add MonsterAtk", "add ButtonSkill", "set MonsterAtk.type " + type, "wait 0.02",
-            "set PlayerStat.myskill1 0", "set PlayerStat.myskill" + skill + " 1", "set PlayerStat.Mana 100",
-            "set PlayerStat.attackTimer 0", "click ButtonSkill");
+            "set PlayerStat.myskill1 0", "set PlayerStat.myskill" + skill + " 1", "set PlayerStat.Health 150",
+            "set PlayerStat.attackTimer 0", "set PlayerStat.Mana " + (cost - 1), "click ButtonSkill");
+        Assert.Equal((cost - 1).ToString(), Get("PlayerStat.Mana"));
+        Run("set PlayerStat.Mana " + cost, "click ButtonSkill");
         Assert.Equal(monsterHealth.ToString(), Get("MonsterAtk.Health"));
-        Assert.Equal(mana.ToString(), Get("PlayerStat.Mana"));
+        Assert.Equal("0", Get("PlayerStat.Mana"));
         Assert.Equal(attackTimer, Number("PlayerStat.attackTimer"), 3);
         if (!float.IsNaN(monsterTimer))
             Assert.Equal(monsterTimer, Number("MonsterAtk.attackTimer"), 3);
         if (skill == 2)
-            Assert.Equal("300", Get("PlayerStat.Health"));
+            Assert.Equal("350", Get("PlayerStat.Health"));
         if (skill == 5)
-            Assert.Equal("0", Get("PlayerStat.Health"));
+            Assert.Equal("50", Get("PlayerStat.Health"));
+        Assert.Contains(" anim=" + anim, Run("wait 0.05", "show PlayerStat"));
     }
 
     [Theory]

@@ -140,15 +140,12 @@ public class MenuTests : Play
         Run("add fader", "add coloralpha", "add coloralphastart", "add fire", "wait 0.017");
         Assert.Contains("anim=fader", Run("show fader"));
         Assert.Contains("alpha=0.9 ", Run("show coloralphastart"));
-        Assert.Contains("sprite=pic1", Run("show fire"));
-        Run("wait 0.034");
-        Assert.Contains("sprite=pic2", Run("show fire"));
+        // Each of pic1 to pic7 shows two frames, then pic1 again.
+        for (var frame = 0; frame < 16; frame++)
+            Assert.Contains("sprite=pic" + (frame / 2 % 7 + 1) + " ", Run("show fire", "wait 0.017"));
         Run("wait 0.2");
         Assert.Contains("alpha=0 ", Run("show coloralphastart"));
         Assert.Contains("alpha=1 ", Run("show coloralpha"));
-        Assert.Contains("sprite=pic1", Run("show fire"));
-        Run("wait 0.034");
-        Assert.Contains("sprite=pic2", Run("show fire"));
         Assert.Equal("clicked", Run("add shake", "click shake").Trim());
     }
 }

@@ -116,11 +116,15 @@ public class ShopTests : Play
         PlayerPrefs.SetInt("sword2", 0);
         PlayerPrefs.SetFloat("def", 1.5f);
         PlayerPrefs.SetFloat("cooldownatk", 2.2f);
+        PlayerPrefs.SetInt("Health", 500);
+        PlayerPrefs.SetInt("mana", 300);
         Run("add PlayerStat", "add cancel", "set PlayerStat.Goldz 9999", "set PlayerStat.sword2 1", "click cancel");
         Assert.Equal("500", Get("PlayerStat.Goldz"));
         Assert.Equal("0", Get("PlayerStat.sword2"));
         Assert.Equal("1.5", Get("PlayerStat.CDefTimer"));
         Assert.Equal("2.2", Get("PlayerStat.coolDown"));
+        Assert.Equal("500", Get("PlayerStat.Health"));
+        Assert.Equal("300", Get("PlayerStat.Mana"));
     }
 
     [Fact]
