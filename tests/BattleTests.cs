@@ -183,22 +183,15 @@ public class BattleTests : Play
         Assert.Equal("6", Get("PlayerStat.attackTimer"));
     }
 
-    [Fact]
-    public void HealthPotionHealsAThirdAndIsRefusedWhenNoneAreLeft()
+    [Theory]
+    [InlineData("ButtonPotion", "Health")]
+    [InlineData("ButtonMana", "Mana")]
+    public void PotionRefillsItsShareAndIsRefusedWhenNoneAreLeft(string button, string stat)
     {
-        Run("add PlayerStat", "add ButtonPotion", "wait 0.02", "set PlayerStat.Health 10", "click ButtonPotion");
-        Assert.Equal("60", Get("PlayerStat.Health"));
-        Assert.Contains("sound: soundfalse", Run("click ButtonPotion"));
-        Assert.Equal("60", Get("PlayerStat.Health"));
-    }
-
-    [Fact]
-    public void ManaPotionRestoresHalfAndIsRefusedWhenNoneAreLeft()
-    {
-        Run("add PlayerStat", "add ButtonMana", "wait 0.02", "set PlayerStat.Mana 10", "click ButtonMana");
-        Assert.Equal("60", Get("PlayerStat.Mana"));
-        Assert.Contains("sound: soundfalse", Run("click ButtonMana"));
-        Assert.Equal("60", Get("PlayerStat.Mana"));
+        Run("add PlayerStat", "add " + button, "wait 0.02", "set PlayerStat." + stat + " 10", "click " + button);
+        Assert.Equal("60", Get("PlayerStat." + stat));
+        Assert.Contains("sound: soundfalse", Run("click " + button));
+        Assert.Equal("60", Get("PlayerStat." + stat));
     }
 
     [Fact]
