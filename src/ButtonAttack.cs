@@ -17,8 +17,9 @@ public class ButtonAttack : MonoBehaviour {
 			classPlayerStatObj.attackTimer= classPlayerStatObj.attackTimer+0.5f;
 			GetComponent<AudioSource> ().PlayOneShot (soundfalse);
 		}
-		// A hit deals Atk damage to the monster and restarts the cooldown at coolDown.
-		if(classPlayerStatObj.attackTimer==0){
+		// A hit deals Atk damage to the monster and restarts the cooldown at coolDown. A penalised
+		// press has played its sound already.
+		else if(classPlayerStatObj.attackTimer==0){
 			classPlayerStatObj.attackTimer= classPlayerStatObj.coolDown;
 			classMonsterAtkObj.Health = classMonsterAtkObj.Health-classPlayerStatObj.Atk;
 			Debug.Log("hpมอนสเตอร์เหลือ"+classMonsterAtkObj.Health);

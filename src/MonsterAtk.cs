@@ -105,6 +105,9 @@ public class MonsterAtk : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        // The timer as this frame's countdown finds it. A side hit lands on the frame the countdown
+        // passes its band's top.
+        float lastTimer = attackTimer;
         // Countdown rate per type is 1.5, 1.8, 2.3 or 2.5 timer units per real second. For
         // example, type 4 covers the 30-unit cycle in 12 seconds. Time.deltaTime scales with
         // Time.timeScale, so slow motion slows the enemy too.
@@ -186,10 +189,9 @@ public class MonsterAtk : MonoBehaviour
         }
 
 
-        // Side hits apply on every frame the timer is inside the band, not once per pass. With
-        // type 1 the band 10 to 10.2 lasts 0.2 / 1.5 ≈ 0.13 s, so at 60 fps it applies atk2 about
-        // 8 times. The count changes with frame rate.
-        if (attackTimer >= 10 && end == false && attackTimer < 10.2f && classPlayerStatObj.DefTimer == 0 && type == 1)
+        // Side hits apply once per pass, on the frame the countdown crosses the band's top (10.2
+        // here), whatever the frame rate, even when one frame steps over the whole band.
+        if (lastTimer >= 10.2f && end == false && attackTimer < 10.2f && classPlayerStatObj.DefTimer == 0 && type == 1)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk2;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -197,9 +199,9 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        // The band here is inclusive at both ends (20 to 20.5) and 2.5 times wider than the
-        // 10-band, so it stays active for more frames.
-        if (attackTimer >= 20 && end == false && attackTimer <= 20.5f && classPlayerStatObj.DefTimer == 0 && type == 1)
+        // The band here is inclusive at both ends (20 to 20.5), so the hit lands as the countdown
+        // reaches 20.5.
+        if (lastTimer > 20.5f && end == false && attackTimer <= 20.5f && classPlayerStatObj.DefTimer == 0 && type == 1)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -223,7 +225,7 @@ public class MonsterAtk : MonoBehaviour
 
         // Type 2 bands sit one unit lower (9 and 19), so its side hits come at a different point
         // in the cycle than type 1.
-        if (attackTimer >= 9 && end == false && attackTimer < 9.2f && classPlayerStatObj.DefTimer == 0 && type == 2)
+        if (lastTimer >= 9.2f && end == false && attackTimer < 9.2f && classPlayerStatObj.DefTimer == 0 && type == 2)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk2;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -231,7 +233,7 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        if (attackTimer >= 19 && end == false && attackTimer <= 19.5f && classPlayerStatObj.DefTimer == 0 && type == 2)
+        if (lastTimer > 19.5f && end == false && attackTimer <= 19.5f && classPlayerStatObj.DefTimer == 0 && type == 2)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -252,7 +254,7 @@ public class MonsterAtk : MonoBehaviour
 
         // Type 3 sets the player's attackTimer to 6 on every undefended hit, including both side
         // hits.
-        if (attackTimer >= 8 && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer == 0 && type == 3)
+        if (lastTimer >= 8.2f && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer == 0 && type == 3)
         {
             classPlayerStatObj.attackTimer = 6;
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk2;
@@ -261,7 +263,7 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        if (attackTimer >= 18 && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer == 0 && type == 3)
+        if (lastTimer > 18.5f && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer == 0 && type == 3)
         {
             classPlayerStatObj.attackTimer = 6;
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3;
@@ -281,7 +283,7 @@ public class MonsterAtk : MonoBehaviour
         }
 
 
-        if (attackTimer >= 8 && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer == 0 && type == 4)
+        if (lastTimer >= 8.2f && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer == 0 && type == 4)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk2;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -291,7 +293,7 @@ public class MonsterAtk : MonoBehaviour
 
         // Type 4 sets the player's attackTimer only on the 18-band hit, not on its main hit or its
         // 8-band hit.
-        if (attackTimer >= 18 && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer == 0 && type == 4)
+        if (lastTimer > 18.5f && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer == 0 && type == 4)
         {
             classPlayerStatObj.attackTimer = 6;
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3;
@@ -364,7 +366,7 @@ public class MonsterAtk : MonoBehaviour
         }
 
 
-        if (attackTimer >= 10 && end == false && attackTimer < 10.2f && classPlayerStatObj.DefTimer > 0 && type == 1)
+        if (lastTimer >= 10.2f && end == false && attackTimer < 10.2f && classPlayerStatObj.DefTimer > 0 && type == 1)
         {
             // Integer division truncates. With the default atk2 = 1, 1 / 10 is 0, so a defended
             // side hit does no damage. atk2 must reach 10 before defending lets any damage
@@ -375,7 +377,7 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        if (attackTimer >= 20 && end == false && attackTimer <= 20.5f && classPlayerStatObj.DefTimer > 0 && type == 1)
+        if (lastTimer > 20.5f && end == false && attackTimer <= 20.5f && classPlayerStatObj.DefTimer > 0 && type == 1)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3 / 10;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -396,7 +398,7 @@ public class MonsterAtk : MonoBehaviour
         }
 
 
-        if (attackTimer >= 9 && end == false && attackTimer < 9.2f && classPlayerStatObj.DefTimer > 0 && type == 2)
+        if (lastTimer >= 9.2f && end == false && attackTimer < 9.2f && classPlayerStatObj.DefTimer > 0 && type == 2)
         {
             // Defended side-hit divisors are 10, 5, 4 and 3 for types 1 to 4. With atk2 = 3, type
             // 4 gives 3 / 3 = 1 and type 2 gives 3 / 5 = 0.
@@ -406,7 +408,7 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        if (attackTimer >= 19 && end == false && attackTimer <= 19.5f && classPlayerStatObj.DefTimer > 0 && type == 2)
+        if (lastTimer > 19.5f && end == false && attackTimer <= 19.5f && classPlayerStatObj.DefTimer > 0 && type == 2)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3 / 5;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -424,7 +426,7 @@ public class MonsterAtk : MonoBehaviour
         }
 
 
-        if (attackTimer >= 8 && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer > 0 && type == 3)
+        if (lastTimer >= 8.2f && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer > 0 && type == 3)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk2 / 4;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -432,7 +434,7 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        if (attackTimer >= 18 && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer > 0 && type == 3)
+        if (lastTimer > 18.5f && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer > 0 && type == 3)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3 / 4;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -450,7 +452,7 @@ public class MonsterAtk : MonoBehaviour
         }
 
 
-        if (attackTimer >= 8 && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer > 0 && type == 4)
+        if (lastTimer >= 8.2f && end == false && attackTimer < 8.2f && classPlayerStatObj.DefTimer > 0 && type == 4)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk2 / 3;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);
@@ -458,7 +460,7 @@ public class MonsterAtk : MonoBehaviour
 
         }
 
-        if (attackTimer >= 18 && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer > 0 && type == 4)
+        if (lastTimer > 18.5f && end == false && attackTimer <= 18.5f && classPlayerStatObj.DefTimer > 0 && type == 4)
         {
             classPlayerStatObj.Health = classPlayerStatObj.Health - atk3 / 3;
             GetComponent<AudioSource>().PlayOneShot(soundatk2);

@@ -66,16 +66,16 @@ public class BattleTests : Play
     }
 
     [Theory]
-    [InlineData(1, "10.1", "20.2", 2, 4)]
-    [InlineData(2, "9.1", "19.2", 4, 8)]
-    [InlineData(3, "8.1", "18.2", 5, 10)]
-    [InlineData(4, "8.1", "18.2", 6, 13)]
-    public void SideHitsByTypeUndefendedAndDefended(int type, string first, string second, int firstDefended, int secondDefended)
+    [InlineData(1, "10.21", "20.51", 2, 4)]
+    [InlineData(2, "9.21", "19.51", 4, 8)]
+    [InlineData(3, "8.21", "18.51", 5, 10)]
+    [InlineData(4, "8.21", "18.51", 6, 13)]
+    public void SideHitsOncePerPassByTypeUndefendedAndDefended(int type, string first, string second, int firstDefended, int secondDefended)
     {
         Run("add PlayerStat", "add MonsterAtk", "set MonsterAtk.type " + type, "set MonsterAtk.atk2 20", "set MonsterAtk.atk3 40",
-            "wait 0.02", "set MonsterAtk.attackTimer " + first, "wait 0.017", "set MonsterAtk.attackTimer " + second, "wait 0.017");
+            "wait 0.02", "set MonsterAtk.attackTimer " + first, "wait 0.1", "set MonsterAtk.attackTimer " + second, "wait 0.1");
         Assert.Equal("40", Get("PlayerStat.Health"));
-        Run("set PlayerStat.DefTimer 1", "set MonsterAtk.attackTimer " + first, "wait 0.017", "set MonsterAtk.attackTimer " + second, "wait 0.017");
+        Run("set PlayerStat.DefTimer 1", "set MonsterAtk.attackTimer " + first, "wait 0.1", "set MonsterAtk.attackTimer " + second, "wait 0.1");
         Assert.Equal((40 - firstDefended - secondDefended).ToString(), Get("PlayerStat.Health"));
     }
 
