@@ -94,9 +94,9 @@ public class buyarmor1 : MonoBehaviour {
 		{
 			buy();
 		}
-		// The not-affordable message is independent of ownership. When gold is enough but armor1
-		// is already nonzero, neither buy nor cantbuy runs and nothing is logged.
-		if (price > classPlayerStatObj.Goldz) {
+		// Only a click that bought nothing checks the gold. When gold is enough but armor1 is
+		// already nonzero, neither buy nor cantbuy runs and nothing is logged.
+		else if (price > classPlayerStatObj.Goldz) {
 			cantbuy ();
 		}
 	}

@@ -119,9 +119,9 @@ public class buyarmor2 : MonoBehaviour
 
             buy();
         }
-        // Reads Goldz after any purchase above has already lowered it. If the player already owns
-        // the item and has enough gold, neither branch runs and nothing is logged.
-        if (price > classPlayerStatObj.Goldz)
+        // Reached only when nothing was bought. If the player already owns the item and has
+        // enough gold, neither branch runs and nothing is logged.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

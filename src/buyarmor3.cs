@@ -116,9 +116,9 @@ public class buyarmor3 : MonoBehaviour
 
             buy();
         }
-        // This check runs after any purchase above, so it compares the price against gold that may
-        // already be lowered. An owned item with enough gold leads to no call and no log.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought, so a purchase is never also refused. An
+        // owned item with enough gold leads to no call and no log.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

@@ -115,9 +115,9 @@ public class buyarmor4 : MonoBehaviour
 
             buy();
         }
-        // This check runs after buy(), so the gold it reads may already be lowered. If the item is
-        // owned and gold is enough, nothing runs.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when buy() did not, so it reads the gold before any purchase. If the
+        // item is owned and gold is enough, nothing runs.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

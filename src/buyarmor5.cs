@@ -121,9 +121,9 @@ public class buyarmor5 : MonoBehaviour
 
             buy();
         }
-        // This only covers missing gold. If gold suffices but the armour is already owned or
-        // itemcombine3 is short, neither branch runs and nothing is logged.
-        if (price > classPlayerStatObj.Goldz)
+        // This only covers missing gold when nothing was bought. If gold suffices but the armour
+        // is already owned or itemcombine3 is short, neither branch runs and nothing is logged.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

@@ -102,10 +102,9 @@ public class buyhead1: MonoBehaviour {
         if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.head1 == 0){
             buy();
         }
-        // This runs after buy, against the reduced gold. A purchase that leaves less than price
-        // also logs cantbuy. When gold is enough, the else message is logged, including right
-        // after a purchase.
-        if (price > classPlayerStatObj.Goldz)
+        // This runs only when nothing was bought, so a purchase logs nothing more. When gold is
+        // enough, the item is already owned and the else message says so.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }else{

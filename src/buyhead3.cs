@@ -117,10 +117,10 @@ public class buyhead3 : MonoBehaviour {
         }
         
 
-        // This check reads Goldz after any purchase above. With Goldz 1500 and price 1000, buy
-        // leaves 500, and cantbuy is then also logged. The else message is logged whenever the
-        // remaining gold covers the price, whether or not anything was bought.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought. With Goldz 1500 and price 1000, buy leaves
+        // 500 and logs nothing more. The else message is logged when gold covers the price but
+        // head3 is already owned.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
 

@@ -116,9 +116,9 @@ public class buyhead4 : MonoBehaviour {
         }
         
 
-        // Evaluated after buy may already have lowered Goldz. For example, 1200 gold at price 1000
-        // leaves 200, which then also triggers cantbuy. Otherwise the else message is logged.
-        if (price > classPlayerStatObj.Goldz)
+        // Evaluated only when buy did not run. For example, 1200 gold at price 1000 buys, leaves 200
+        // and logs nothing more. Otherwise the else message is logged.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
 

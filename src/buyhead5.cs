@@ -119,14 +119,14 @@ public class buyhead5 : MonoBehaviour {
         }
         
 
-        // Uses the gold left after any purchase. When gold covers the price but head5 is already
-        // owned or itemcombine3 is 0, nothing is bought and only the else message is logged.
-        if (price > classPlayerStatObj.Goldz)
+        // Runs only when nothing was bought. When gold covers the price, the else message is
+        // logged only if head5 is already owned; a missing itemcombine3 logs nothing.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
 
         } 
-        else
+        else if (classPlayerStatObj.head5 != 0)
             Debug.Log("มีสร้อยยุแล้ว" + classPlayerStatObj.head5);
            
         

@@ -97,13 +97,13 @@ public class buyhead6 : MonoBehaviour {
        {
            buy();
        }
-       // This runs after buy(), so it sees the reduced gold. With price 1000 and gold 1500, the
-       // purchase goes through, leaving 500, and then cantbuy() also logs.
-       if (price > classPlayerStatObj.Goldz)
+       // This runs only when buy() did not. With price 1000 and gold 1500, the purchase goes
+       // through, leaving 500, and nothing more is logged. Too few itemcombine3 logs nothing.
+       else if (price > classPlayerStatObj.Goldz)
        {
            cantbuy();
        }
-       else
+       else if (classPlayerStatObj.head6 != 0)
        {
            Debug.Log("มีสร้อยยุแล้ว" + classPlayerStatObj.head6);
 

@@ -96,13 +96,13 @@ public class buyhead7 : MonoBehaviour {
        {
            buy();
        }
-       // This is checked after any purchase, against the post-purchase gold. With price 1000 and
-       // gold 1800, buying leaves 800, so cantbuy() logs too.
-       if (price > classPlayerStatObj.Goldz)
+       // This is checked only when nothing was bought. With price 1000 and gold 1800, buying
+       // leaves 800 and logs nothing more. Too few itemcombine3 logs nothing.
+       else if (price > classPlayerStatObj.Goldz)
        {
            cantbuy();
        }
-       else
+       else if (classPlayerStatObj.head7 != 0)
        {
            Debug.Log("มีสร้อยยุแล้ว" + classPlayerStatObj.head7);
 

@@ -98,9 +98,9 @@ public class buyshield1 : MonoBehaviour {
        {
            buy();
        }
-       // This uses gold after any purchase. With price 1000 and starting gold 1000, the purchase
-       // leaves 0, so cantbuy() logs right after buying.
-       if (price > classPlayerStatObj.Goldz)
+       // This runs only when nothing was bought. With price 1000 and starting gold 1000, the
+       // purchase leaves 0 and logs nothing more.
+       else if (price > classPlayerStatObj.Goldz)
        {
            cantbuy();
        }

@@ -110,10 +110,9 @@ public class buyshield2 : MonoBehaviour
       {
         buy();
       }
-      // This second check runs after buy() may have lowered Goldz, so it sees the post-purchase
-      // gold. For example, with price 1000 and 1500 gold, buy() leaves 500, and cantbuy() is then
-      // logged too.
-      if (price > classPlayerStatObj.Goldz)
+      // This second check runs only when buy() did not. For example, with price 1000 and 1500
+      // gold, buy() leaves 500 and nothing more is logged.
+      else if (price > classPlayerStatObj.Goldz)
       {
         cantbuy();
       }

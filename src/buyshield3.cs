@@ -103,9 +103,9 @@ public class buyshield3 : MonoBehaviour
       {
         buy();
       }
-      // This is evaluated after buy() may have spent gold. For example, with 1000 gold and price
-      // 1000, buy() leaves 0, and this check then logs cantbuy().
-      if (price > classPlayerStatObj.Goldz)
+      // This is evaluated only when buy() did not run. For example, with 1000 gold and price
+      // 1000, buy() leaves 0 and nothing more is logged.
+      else if (price > classPlayerStatObj.Goldz)
       {
         cantbuy();
       }

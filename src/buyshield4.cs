@@ -104,9 +104,9 @@ public class buyshield4 : MonoBehaviour
       {
         buy();
       }
-      // This uses Goldz after any purchase above. For example, with 1800 gold and price 1000,
-      // buy() leaves 800, and cantbuy() is also logged.
-      if (price > classPlayerStatObj.Goldz)
+      // This runs only when nothing was bought. For example, with 1800 gold and price 1000,
+      // buy() leaves 800 and nothing more is logged.
+      else if (price > classPlayerStatObj.Goldz)
       {
         cantbuy();
       }

@@ -97,12 +97,12 @@ public class buyshield5 : MonoBehaviour {
 		if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.shield5 == 0 && classPlayerStatObj.itemcombine3 >= 1) {
 			buy ();
 		}
-		// This runs after buy(), so it compares against the balance already reduced by the
-		// purchase. With 1500 gold, 500 remains after buying, and 1000 > 500 then logs cantbuy.
-		if (price > classPlayerStatObj.Goldz) {
+		// This runs only when buy() did not. With 1500 gold, 500 remains after buying and nothing
+		// more is logged. Too few itemcombine3 logs nothing.
+		else if (price > classPlayerStatObj.Goldz) {
 			cantbuy ();
 		} 
-		else 
+		else if (classPlayerStatObj.shield5 != 0)
 		{
 			Debug.Log("มีโล่ยุแล้ว"+classPlayerStatObj.shield5);
 		}

@@ -96,12 +96,12 @@ public class buyshield6 : MonoBehaviour {
 		if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.shield6 == 0 && classPlayerStatObj.itemcombine3 >= 5) {
 			buy ();
 		}
-		// This runs after buy(), so it compares against the balance already reduced by the
-		// purchase. With 1200 gold, 200 remains after buying, and 1000 > 200 then logs cantbuy.
-		if (price > classPlayerStatObj.Goldz) {
+		// This runs only when buy() did not. With 1200 gold, 200 remains after buying and nothing
+		// more is logged. Too few itemcombine3 logs nothing.
+		else if (price > classPlayerStatObj.Goldz) {
 			cantbuy ();
 		} 
-		else 
+		else if (classPlayerStatObj.shield6 != 0)
 		{
 			Debug.Log("มีโล่ยุแล้ว"+classPlayerStatObj.shield6);
 		}

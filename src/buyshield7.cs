@@ -96,12 +96,12 @@ public class buyshield7 : MonoBehaviour {
 		if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.shield7 == 0 && classPlayerStatObj.itemcombine3 >= 10) {
 			buy ();
 		}
-		// This runs after buy(), so it compares against the balance already reduced by the
-		// purchase. With 1000 gold, 0 remains after buying, and 1000 > 0 then logs cantbuy.
-		if (price > classPlayerStatObj.Goldz) {
+		// This runs only when buy() did not. With 1000 gold, 0 remains after buying and nothing
+		// more is logged. Too few itemcombine3 logs nothing.
+		else if (price > classPlayerStatObj.Goldz) {
 			cantbuy ();
 		} 
-		else 
+		else if (classPlayerStatObj.shield7 != 0)
 		{
 			Debug.Log("มีโล่ยุแล้ว"+classPlayerStatObj.shield7);
 		}
