@@ -507,9 +507,9 @@ public class buydefstun : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.defstunskill < classPlayerStatObj.maxdefstunskill){
 				buy();
 			}
-			// This check reads gold after a possible buy. With 1500 gold at price 1000, a
-			// successful buy leaves 500, and the "can't buy" log also prints on that same click.
-			if(price > classPlayerStatObj.Goldz){
+			// This check runs only when nothing was bought. With 1500 gold at price 1000, a
+			// successful buy leaves 500, and the "can't buy" log does not print on that click.
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 
@@ -571,9 +571,9 @@ public class buymanapotion : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.ManaPotion < classPlayerStatObj.MaxManaPotion){
 				buy();
 			}
-			// This check reads gold after a possible buy. With 1500 gold, a buy leaves 500, so
-			// this log follows a successful purchase.
-			if(price > classPlayerStatObj.Goldz){
+			// This check runs only when nothing was bought, so this log never follows a
+			// successful purchase.
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 
@@ -628,7 +628,7 @@ public class buypotion : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.Potion < classPlayerStatObj.MaxPotion){
 				buy();
 			}
-			if(price > classPlayerStatObj.Goldz){
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 
@@ -685,9 +685,9 @@ public class buystun : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.stunskill < classPlayerStatObj.maxstunskill){
 				buy();
 			}
-			// Gold is read after a possible purchase. With 1500 gold at price 1000, the "can't
-			// buy" log also prints on a click that bought.
-			if(price > classPlayerStatObj.Goldz){
+			// Gold is read only when nothing was bought. With 1500 gold at price 1000, the "can't
+			// buy" log does not print on a click that bought.
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 
@@ -739,10 +739,9 @@ public class buyitemcombine1 : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine1 == 0){
 				buy();
 			}
-			// Gold is read after a possible buy. With 1500 gold, a buy leaves 500 and this logs
-			// "can't buy". With 2500 gold, it leaves 1500 and the else log runs instead. The else
-			// log also runs when the item is already owned and gold covers the price.
-			if(price > classPlayerStatObj.Goldz){
+			// Gold is read only when nothing was bought, so a buy logs nothing more. The else log
+			// runs when the item is already owned and gold covers the price.
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 			else
@@ -776,7 +775,7 @@ public class buyitemcombine10 : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine10 == 0){
 				buy();
 			}
-			if(price > classPlayerStatObj.Goldz){
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 			else
@@ -807,7 +806,7 @@ public class buyitemcombine2 : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine2 == 0){
 				buy();
 			}
-			if(price > classPlayerStatObj.Goldz){
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 			else
@@ -839,7 +838,7 @@ public class buyitemcombine3 : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine3 == 0){
 				buy();
 			}
-			if(price > classPlayerStatObj.Goldz){
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 			else
@@ -872,7 +871,7 @@ public class buyitemcombine4 : MonoBehaviour {
 			if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine4 == 0){
 				buy();
 			}
-			if(price > classPlayerStatObj.Goldz){
+			else if(price > classPlayerStatObj.Goldz){
 				cantbuy();
 			}
 			else

@@ -17,9 +17,9 @@ public class buyitemcombine7: MonoBehaviour {
         if(price <= classPlayerStatObj.Goldz && classPlayerStatObj.itemcombine7 == 0){
             buy();
         }
-        // This check runs after the purchase, against the reduced gold. So a purchase that leaves
-        // less than price also logs cantbuy.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought, so a purchase that leaves less than price
+        // logs nothing more.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }else{

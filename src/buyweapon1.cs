@@ -101,16 +101,15 @@ public class buyweapon1 : MonoBehaviour
             buy();
         }
 
-        // This check runs after a possible purchase, so it sees the reduced gold. With price 1000
-        // and 1500 gold, buy() leaves 500, and then cantbuy() is logged in the same click.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought. With price 1000 and 1500 gold, buy()
+        // leaves 500 and nothing more is logged in the same click.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
         else
         {
-            // Reached whenever gold after any purchase is still at least the price, including a
-            // click that bought the item.
+            // Reached when gold covers the price but sword1 is already owned.
             Debug.Log("มีดาบยุแล้ว" + classPlayerStatObj.sword1);
 
         }

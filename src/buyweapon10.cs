@@ -100,16 +100,15 @@ public class buyweapon10 : MonoBehaviour
             buy();
         }
 
-        // Evaluated on post-purchase gold. Price 1000 with 1200 gold buys, leaving 200, then also
-        // logs cantbuy in the same click.
-        if (price > classPlayerStatObj.Goldz)
+        // Evaluated only when nothing was bought. Price 1000 with 1200 gold buys, leaving 200, and
+        // logs nothing more in the same click.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
         else
         {
-            // Logged when gold is still at least the price, whether or not a purchase happened on
-            // this click.
+            // Logged when gold covers the price but axe3 is already owned.
             Debug.Log("มีดาบยุแล้ว" + classPlayerStatObj.axe3);
 
         }

@@ -98,16 +98,15 @@ public class buyweapon11 : MonoBehaviour
             buy();
         }
 
-        // This sees gold after any purchase. Price 1000 with 1900 gold leaves 900 after buying, so
-        // cantbuy also runs on that click.
-        if (price > classPlayerStatObj.Goldz)
+        // This runs only when nothing was bought. Price 1000 with 1900 gold leaves 900 after
+        // buying, and nothing more is logged on that click.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
         else
         {
-            // Runs whenever the remaining gold still covers the price, even on the click that just
-            // bought the item.
+            // Runs when gold covers the price but axe4 is already owned.
             Debug.Log("มีดาบยุแล้ว" + classPlayerStatObj.axe4);
 
         }

@@ -117,11 +117,10 @@ public class buyweapon12 : MonoBehaviour
         // buy() runs. With axe5 at 1 the purchase is refused, which limits the player to one copy.
         if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.axe5==0 && classPlayerStatObj.itemcombine3>=1)
             buy();
-        // This check is separate from the one above and runs after buy() may already have lowered
-        // Goldz.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when buy() did not. Too few itemcombine3 logs nothing.
+        else if (price > classPlayerStatObj.Goldz)
             cantbuy();
-        else
+        else if (classPlayerStatObj.axe5 != 0)
         {
             Debug.Log("มีดาบยุแล้ว" + classPlayerStatObj.axe5);
         }

@@ -117,11 +117,10 @@ public class buyweapon13 : MonoBehaviour
         // the amount subtracted in buy().
         if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.axe6 == 0 && classPlayerStatObj.itemcombine3 >= 5)
             buy();
-        // This check is separate from the one above and runs after buy() may already have lowered
-        // Goldz.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when buy() did not. Too few itemcombine3 logs nothing.
+        else if (price > classPlayerStatObj.Goldz)
             cantbuy();
-        else
+        else if (classPlayerStatObj.axe6 != 0)
         {
             Debug.Log("มีดาบยุแล้ว" + classPlayerStatObj.axe6);
         }

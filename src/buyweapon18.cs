@@ -114,9 +114,8 @@ public class buyweapon18 : MonoBehaviour {
             buy();
 
         }
-        // This check is separate from the one above and reads Goldz after any purchase. The else
-        // branch only logs.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought above. The else branch only logs.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

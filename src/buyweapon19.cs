@@ -112,13 +112,13 @@ public class buyweapon19 : MonoBehaviour {
             buy();
 
         }
-        // Evaluated independently of the purchase above, against Goldz as it stands after any
-        // deduction. Lacking the material without lacking gold goes to the else log.
-        if (price > classPlayerStatObj.Goldz)
+        // Evaluated only when nothing was bought above. Lacking the material without lacking gold
+        // logs nothing.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
-        else
+        else if (classPlayerStatObj.spear5 != 0)
         {
             Debug.Log("มีดาบยุแล้ว" + classPlayerStatObj.spear5);
         }

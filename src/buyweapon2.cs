@@ -110,9 +110,9 @@ public class buyweapon2 : MonoBehaviour {
             buy();
 
         }
-        // Runs whether or not buy happened, using the possibly reduced Goldz. The else branch just
-        // logs the sword2 count.
-        if (price > classPlayerStatObj.Goldz)
+        // Runs only when buy did not happen. The else branch just logs the sword2 count of an
+        // owned sword.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

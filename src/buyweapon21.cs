@@ -112,14 +112,13 @@ public class buyweapon21 : MonoBehaviour
         {
             buy();
         }
-        // This check runs after any purchase above, so it sees the gold left over from that
-        // purchase.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought above. Too few itemcombine3 logs nothing.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
 
-        else
+        else if (classPlayerStatObj.spear7 != 0)
         { 
             Debug.Log("มีดาบยุแล้ว"+ classPlayerStatObj.spear7);
         }

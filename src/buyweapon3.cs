@@ -111,9 +111,8 @@ public class buyweapon3 : MonoBehaviour
         {
             buy();
         }
-        // This check runs after any purchase above, so it sees the gold left over from that
-        // purchase.
-        if (price > classPlayerStatObj.Goldz)
+        // This check runs only when nothing was bought above, so a purchase logs nothing more.
+        else if (price > classPlayerStatObj.Goldz)
         {
             cantbuy();
         }

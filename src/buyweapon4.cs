@@ -107,9 +107,9 @@ public class buyweapon4 : MonoBehaviour {
 		if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.sword4 == 0){
 			buy ();
 		}
-		// This test runs on Goldz after any purchase above, so with price 1000 and 1500 gold it
-		// sees 500 and does not log a refusal.
-		if (price > classPlayerStatObj.Goldz){
+		// This test runs only when nothing was bought above, so with price 1000 and 1500 gold the
+		// purchase leaves 500 and does not log a refusal.
+		else if (price > classPlayerStatObj.Goldz){
 			cantbuy();
 		} else {
 			Debug.Log ("มีดาบยุแล้ว" + classPlayerStatObj.sword4); }}

@@ -102,11 +102,11 @@ public class buyweapon5 : MonoBehaviour {
 		if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.sword5 == 0 && classPlayerStatObj.itemcombine3 >= 1){
 			buy ();
 		}
-		// This runs on Goldz after any purchase above, so a purchase that leaves gold below the
-		// price does not log a refusal.
-		if (price > classPlayerStatObj.Goldz){
+		// This runs only when nothing was bought above, so a purchase that leaves gold below the
+		// price does not log a refusal. Too few itemcombine3 logs nothing.
+		else if (price > classPlayerStatObj.Goldz){
 			cantbuy();
-		} else {
+		} else if (classPlayerStatObj.sword5 != 0) {
 			Debug.Log ("มีดาบยุแล้ว" + classPlayerStatObj.sword5); }
 		}
 	/// <summary>

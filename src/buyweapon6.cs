@@ -99,10 +99,10 @@ public class buyweapon6 : MonoBehaviour {
 		if (price <= classPlayerStatObj.Goldz && classPlayerStatObj.sword6 == 0 && classPlayerStatObj.itemcombine3 >= 5){
 			buy ();
 		}
-		// Evaluated after any purchase, so it compares against the reduced gold.
-		if (price > classPlayerStatObj.Goldz){
+		// Evaluated only when nothing was bought. Too few itemcombine3 logs nothing.
+		else if (price > classPlayerStatObj.Goldz){
 			cantbuy();
-		} else {
+		} else if (classPlayerStatObj.sword6 != 0) {
 			Debug.Log ("มีดาบยุแล้ว" + classPlayerStatObj.sword6); }
 		
 	}

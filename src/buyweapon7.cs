@@ -108,16 +108,16 @@ public class buyweapon7 : MonoBehaviour
         {
             buy();
         }
-        // This runs after buy(), so it compares against the already reduced gold; a player who had
-        // exactly 1000 drops to 0 and still passes here.
-        if (price>classPlayerStatObj.Goldz)
+        // This runs only when buy() did not; a player who had exactly 1000 drops to 0 and logs
+        // nothing more.
+        else if (price>classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
-        else
+        else if (classPlayerStatObj.sword7 != 0)
         {
-            // Any click with enough gold ends here, including refusals for lack of materials and
-            // the click that just bought the sword.
+            // Reached when gold covers the price but sword7 is already owned. Too few materials
+            // log nothing.
             Debug.Log("มีดาบยุแล้ว"+ classPlayerStatObj.sword7);
         }
 

@@ -105,16 +105,15 @@ public class buyweapon8 : MonoBehaviour
         {
             buy();
         }
-        // Checked after buy(), so the gold is already reduced; 1000 gold with price 1000 becomes
-        // 0, which is not below the price.
-        if (price>classPlayerStatObj.Goldz)
+        // Checked only when buy() did not run, so 1000 gold with price 1000 buys, becomes 0 and
+        // logs nothing more.
+        else if (price>classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
         else
         {
-            // Any click with enough gold lands here, both when axe1 is already owned and right
-            // after a purchase.
+            // A click with enough gold lands here when axe1 is already owned.
             Debug.Log("มีดาบยุแล้ว"+ classPlayerStatObj.axe1);
         }
 

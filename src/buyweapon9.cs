@@ -104,16 +104,14 @@ public class buyweapon9 : MonoBehaviour
         {
             buy();
         }
-        // Evaluated after a possible buy(), so it sees the reduced gold; spending down to exactly
-        // 0 at price 0 does not trigger cantbuy().
-        if (price>classPlayerStatObj.Goldz)
+        // Evaluated only when buy() did not run, so a purchase never also triggers cantbuy().
+        else if (price>classPlayerStatObj.Goldz)
         {
             cantbuy();
         }
         else
         {
-            // Any click with enough gold reaches this log, whether the axe was just bought or was
-            // already owned.
+            // A click with enough gold reaches this log when the axe was already owned.
             Debug.Log("มีดาบยุแล้ว"+ classPlayerStatObj.axe2);
         }
 
