@@ -185,7 +185,7 @@ public class loadsence: MonoBehaviour {
 
 
 
-		// Refill only after line 17 and line 18 have loaded the saved maximums, so the player
+		// Refill only after the HealthMax and ManaMax loads above, so the player
 		// starts at full health and mana. If these two lines run before the loads, Health and Mana
 		// are set from the inspector values, and a saved HealthMax of 150 over a default of 100
 		// would leave the player at 100 of 150. Current Health and Mana are never read from
@@ -194,7 +194,7 @@ public class loadsence: MonoBehaviour {
 		classPlayerStatObj.Mana = classPlayerStatObj.ManaMax;
 
 		// Thirty monster keys, read the same way as the rest. Because they are loaded after the
-		// refill on line 166, they take no part in setting Health or Mana. Moving them above the
+		// refill above, they take no part in setting Health or Mana. Moving them above the
 		// refill changes nothing, as long as HealthMax and ManaMax are still loaded first.
 		classPlayerStatObj.monster1 = PlayerPrefs.GetInt ("monster1", classPlayerStatObj.monster1);	
 		classPlayerStatObj.monster2 = PlayerPrefs.GetInt ("monster2", classPlayerStatObj.monster2);	
